@@ -1160,7 +1160,7 @@ namespace WindowsApplication1
             prepont = new int[2];
             racs = new string[35, 22];
             mehet = new string[101];
-            string mappa = Application.StartupPath + "\\gif\\";
+            string mappa = Application.StartupPath + "/gif/";
             images = new Bitmap[16];
             images[0] = new Bitmap(mappa + "fal1.gif");
             images[1] = new Bitmap(mappa + "szorny.gif");
