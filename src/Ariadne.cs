@@ -915,7 +915,7 @@ namespace WindowsApplication1
                     }
 
                     aktualis += mehet[i];
-                    ertek = Convert.ToInt32(aktualis);
+                    int.TryParse(aktualis, out ertek);
                     if (aktualis.Contains("8"))
                     {
                         ListView1.Items[sor].SubItems[oszlop].Text = aktualis;
@@ -996,6 +996,7 @@ namespace WindowsApplication1
             {
                 MessageBox.Show("OVMODSSAL FORMÁZOTT FORDULÓ!!!");
                 Close();
+                return;
             }
 
             tartalom = tartalom.ToUpper();
@@ -1082,6 +1083,11 @@ namespace WindowsApplication1
                 }
             }
 
+            if (bentvan && irany == 0)
+            {
+                pont = (int[])prepont.Clone();
+            }
+
             if (!bentvan)
             {
                 irany = 0;
@@ -1134,6 +1140,8 @@ namespace WindowsApplication1
                 TextBox1.Text = dialogus.FileName;
                 Button2.Enabled = true;
             }
+
+            dialogus.Dispose();
         }
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
@@ -1295,7 +1303,7 @@ namespace WindowsApplication1
                     grid.setCell(new Point(Convert.ToInt32(hely[0]), Convert.ToInt32(hely[1])), new Bitmap(szamok[33]));
                 }
 
-                if (Convert.ToDouble(lepes) < 5)
+                if (double.TryParse(lepes, out double szam) && szam < 5)
                 {
                     while (!tik)
                     {

@@ -210,7 +210,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J5_WallIsRefusedNonNeighbourRecordsNothingArrowIsEnteredWithoutAStep()
+    public void J5_WallIsRefusedNonNeighbourIsIgnoredArrowIsEnteredWithoutAStep()
     {
         Megnyit("labirintus.htm");
         Kattint(2, 2);
@@ -224,6 +224,8 @@ public class Form1Tests : IDisposable
         Kattint(5, 1);
         Kattint(2, 3);
         Assert.Equal("m|1|2|122", Lepesek(0));
+        Kattint(5, 2);
+        Assert.Equal("m|1|2|1223", Lepesek(0));
     }
 
     [Fact]
@@ -251,6 +253,9 @@ public class Form1Tests : IDisposable
         Assert.Equal("m|1|1|5|2|1|7", Lepesek(0));
         Assert.Equal("m|8123", Lepesek(1));
         Assert.Equal("", form.TextBox3.Text);
+        form.TextBox3.Text = "12345678901";
+        form.Button6.PerformClick();
+        Assert.Equal("m|8123|812345678901", Lepesek(1));
     }
 
     [Fact]
@@ -281,6 +286,8 @@ public class Form1Tests : IDisposable
         Kattint(5, 2);
         Kattint(5, 1);
         Kattint(6, 1);
+        form.TextBox3.Text = "abc";
+        form.Button6.PerformClick();
         var helyek = new System.Collections.Generic.List<Point>();
         form.Timer1.Tick += (s, e) =>
         {
