@@ -118,7 +118,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J1_StartOpensTheWindowWithItsIconAndLoadsTheTiles()
+    public void StartOpensTheWindowWithItsIconAndLoadsTheTiles()
     {
         Majd(() =>
         {
@@ -132,7 +132,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J2_FileDialogFiltersOnHtmAndEnablesFeldolgoz()
+    public void FileDialogFiltersOnHtmAndEnablesFeldolgoz()
     {
         form = new Form1();
         form.Show();
@@ -156,7 +156,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J3_FeldolgozDrawsEachCellsTileWithRowAndColumnNumbers()
+    public void FeldolgozDrawsEachCellsTileWithRowAndColumnNumbers()
     {
         Megnyit("labirintus.htm");
         Assert.Equal(Szin("fal1"), Cella(1, 0));
@@ -176,7 +176,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J4_RacsShowsAndHidesTheGridLines()
+    public void RacsShowsAndHidesTheGridLines()
     {
         Megnyit("labirintus.htm");
         Func<bool> vonal = () =>
@@ -195,7 +195,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J5_ClicksRecordTheStartAndEachStep()
+    public void ClicksRecordTheStartAndEachStep()
     {
         Megnyit("labirintus.htm");
         Kattint(5, 2);
@@ -210,7 +210,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J5_WallIsRefusedNonNeighbourIsIgnoredArrowIsEnteredWithoutAStep()
+    public void WallIsRefusedNonNeighbourIsIgnoredArrowIsEnteredWithoutAStep()
     {
         Megnyit("labirintus.htm");
         Kattint(2, 2);
@@ -229,7 +229,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J5_StepStringMovesToTheNextColumnAtFiveDigitsOrFrom2999()
+    public void StepStringMovesToTheNextColumnAtFiveDigitsOrFrom2999()
     {
         Megnyit("labirintus.htm");
         Kattint(5, 1);
@@ -241,7 +241,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J6_CommandsAddTheirCodesAndKilepStartsAnew()
+    public void CommandsAddTheirCodesAndKilepStartsAnew()
     {
         Megnyit("labirintus.htm");
         Kattint(2, 1);
@@ -259,7 +259,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J7_ToroLTakesBackTheLastEntryAndThePosition()
+    public void TorolTakesBackTheLastEntryAndThePosition()
     {
         Megnyit("labirintus.htm");
         form.Button7.PerformClick();
@@ -280,7 +280,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J8_UtvonalWalksTheRouteWithTheMarkerThenRedrawsTheMap()
+    public void UtvonalWalksTheRouteWithTheMarkerThenRedrawsTheMap()
     {
         Megnyit("labirintus.htm");
         Kattint(5, 2);
@@ -307,7 +307,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J9_ExitEndsTheProgram()
+    public void ExitEndsTheProgram()
     {
         Majd(() =>
         {
@@ -319,7 +319,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void J3_OvModsReportIsRefusedWithAMessageAndTheWindowCloses()
+    public void OvModsReportIsRefusedWithAMessageAndTheWindowCloses()
     {
         form = new Form1();
         form.Show();
